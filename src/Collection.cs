@@ -172,9 +172,7 @@ public sealed class Collection : IGoogleFuDB
 		Rows.Add(new CollectionRow("CollectionSeries62", "CollectionTitle62", "CollectionLockTitle62", "CollectionHint62", "CollectionDescription62", "bc_62_card", "Collection/card_picture_62", "StaffClickCount", "Staff07", "100"));
 		Rows.Add(new CollectionRow("CollectionSeries63", "CollectionTitle63", "CollectionLockTitle63", "CollectionHint63", "CollectionDescription63", "bc_63_card", "Collection/card_picture_63", "StaffClickCount", "Staff08", "100"));
 		Rows.Add(new CollectionRow("CollectionSeries64", "CollectionTitle64", "CollectionLockTitle64", "CollectionHint64", "CollectionDescription64", "bc_64_card", "Collection/card_picture_64", "StaffClickCount", "Staff09", "100"));
-		// This row reuses "bc_64_card", the same value as the row before it, while its picture
-		// path is card_picture_65.
-		Rows.Add(new CollectionRow("CollectionSeries65", "CollectionTitle65", "CollectionLockTitle65", "CollectionHint65", "CollectionDescription65", "bc_64_card", "Collection/card_picture_65", "StaffClickCount", "Staff10", "100"));
+		Rows.Add(new CollectionRow("CollectionSeries65", "CollectionTitle65", "CollectionLockTitle65", "CollectionHint65", "CollectionDescription65", "bc_65_card", "Collection/card_picture_65", "StaffClickCount", "Staff10", "100"));
 	}
         
 	/// <summary>
