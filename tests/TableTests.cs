@@ -119,10 +119,12 @@ public class TableTests
 			string[] names = Enum.GetNames(ids);
 			Assert.Equal(names, (string[])table.GetField("rowNames").GetValue(db));
 			Assert.Equal(names.Length, rows.Count);
+			var byName = table.GetMethod("GetRow", new[] { typeof(string) });
+			var byId = table.GetMethod("GetRow", new[] { ids });
 			for (int i = 0; i < names.Length; i++)
 			{
-				Assert.Same(rows[i], table.GetMethod("GetRow", new[] { typeof(string) }).Invoke(db, new object[] { names[i] }));
-				Assert.Same(rows[i], table.GetMethod("GetRow", new[] { ids }).Invoke(db, new[] { Enum.ToObject(ids, i) }));
+				Assert.Same(rows[i], byName.Invoke(db, new object[] { names[i] }));
+				Assert.Same(rows[i], byId.Invoke(db, new[] { Enum.ToObject(ids, i) }));
 			}
 		}
 	}
