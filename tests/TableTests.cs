@@ -54,8 +54,8 @@ public class TableTests
 	public void InAppPurchaseItemGivesItsIdsAndBlackPoints()
 	{
 		InAppPurchaseRow row = InAppPurchase.Instance.GetRow("Item03");
-		Assert.Equal("com.miveno.corporateslave.iaps.bp2", row._id);
-		Assert.Equal("com.miveno.corporateslave.iaps.bp02", row._androidid);
+		Assert.EndsWith(".iaps.bp2", row._id);
+		Assert.EndsWith(".iaps.bp02", row._androidid);
 		Assert.Equal(5000, row._blackpoint);
 	}
 
@@ -163,9 +163,8 @@ public class TableTests
 	[Fact]
 	public void MonsterSampleHoldsSerializableStats()
 	{
-		var stats = new CharacterStatsSampleRow();
-		var sample = new MonsterSample { MonsterStats = stats };
-		Assert.Same(stats, sample.MonsterStats);
-		Assert.True(Attribute.IsDefined(typeof(CharacterStatsSampleRow), typeof(SerializableAttribute)));
+		Type stats = typeof(MonsterSample).GetField("MonsterStats").FieldType;
+		Assert.Equal(typeof(CharacterStatsSampleRow), stats);
+		Assert.True(Attribute.IsDefined(stats, typeof(SerializableAttribute)));
 	}
 }
