@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using System.Globalization;
 
 
 namespace GoogleFu
@@ -79,7 +80,7 @@ namespace GoogleFu
             // 95, 99" both give four values. An empty cell gives an empty list.
             string[] strSplit3 = __percentages.Split(", ".ToCharArray(), System.StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < strSplit3.Length; i++) {
-                if (float.TryParse (strSplit3[i], out convertedCell3)) {
+                if (float.TryParse (strSplit3[i], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out convertedCell3)) {
                     _percentages.Add (convertedCell3);
                 }
                 else {
@@ -143,7 +144,7 @@ namespace GoogleFu
                 returnValue = _succeedexperience.ToString();
                 break;
             case 3 :
-                returnValue = _percentages.ToString();
+                returnValue = string.Join(",", _percentages.ConvertAll(p => p.ToString(CultureInfo.InvariantCulture)));
                 break;
             case 4 :
                 returnValue = _titlelocalizeid.ToString();
@@ -195,7 +196,7 @@ namespace GoogleFu
                 returnValue = _succeedexperience.ToString();
                 break;
             case "percentages" :
-                returnValue = _percentages.ToString();
+                returnValue = string.Join(",", _percentages.ConvertAll(p => p.ToString(CultureInfo.InvariantCulture)));
                 break;
             case "titlelocalizeid" :
                 returnValue = _titlelocalizeid.ToString();
@@ -238,7 +239,7 @@ namespace GoogleFu
             returnValue += "{price : " + _price.ToString() + "} ";
             returnValue += "{succeedsales : " + _succeedsales.ToString() + "} ";
             returnValue += "{succeedexperience : " + _succeedexperience.ToString() + "} ";
-            returnValue += "{percentages : " + _percentages.ToString() + "} ";
+            returnValue += "{percentages : " + string.Join(",", _percentages.ConvertAll(p => p.ToString(CultureInfo.InvariantCulture))) + "} ";
             returnValue += "{titlelocalizeid : " + _titlelocalizeid.ToString() + "} ";
             returnValue += "{presidentlocalizeid : " + _presidentlocalizeid.ToString() + "} ";
             returnValue += "{stafflocalizeid : " + _stafflocalizeid.ToString() + "} ";

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Globalization;
 
 namespace GoogleFu
 {
@@ -24,14 +25,13 @@ public class ConstantsRow : IGoogleFuRow
 	public int _tutorialearnsalesamount;
 
 	/// <summary>
-	/// Every argument is column text in declared field order. float.TryParse uses the current
-	/// culture, so a decimal comma or point in the text may parse differently depending on the
-	/// device locale.
+	/// Every argument is column text in declared field order. Floats are read with the invariant
+	/// culture, so a decimal point in the text parses the same on every device.
 	/// </summary>
 	public ConstantsRow(string __stafffailenterpercentage, string __challengerecoverytime, string __videorecovertime, string __fevertime, string __stagefevertime, string __fiftyfevertime, string __tutorialearnexperience, string __tutorialearnsalesamount)
 	{
 		float parseStafffailenterpercentage;
-		if (float.TryParse(__stafffailenterpercentage, out parseStafffailenterpercentage))
+		if (float.TryParse(__stafffailenterpercentage, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out parseStafffailenterpercentage))
 		{
 			_stafffailenterpercentage = parseStafffailenterpercentage;
 		}
@@ -58,7 +58,7 @@ public class ConstantsRow : IGoogleFuRow
 			UnityEngine.Debug.LogError("Failed To Convert videorecovertime string: " + __videorecovertime + " to int");
 		}
 		float parseFevertime;
-		if (float.TryParse(__fevertime, out parseFevertime))
+		if (float.TryParse(__fevertime, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out parseFevertime))
 		{
 			_fevertime = parseFevertime;
 		}
@@ -67,7 +67,7 @@ public class ConstantsRow : IGoogleFuRow
 			UnityEngine.Debug.LogError("Failed To Convert fevertime string: " + __fevertime + " to float");
 		}
 		float parseStagefevertime;
-		if (float.TryParse(__stagefevertime, out parseStagefevertime))
+		if (float.TryParse(__stagefevertime, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out parseStagefevertime))
 		{
 			_stagefevertime = parseStagefevertime;
 		}
@@ -76,7 +76,7 @@ public class ConstantsRow : IGoogleFuRow
 			UnityEngine.Debug.LogError("Failed To Convert stagefevertime string: " + __stagefevertime + " to float");
 		}
 		float parseFiftyfevertime;
-		if (float.TryParse(__fiftyfevertime, out parseFiftyfevertime))
+		if (float.TryParse(__fiftyfevertime, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out parseFiftyfevertime))
 		{
 			_fiftyfevertime = parseFiftyfevertime;
 		}

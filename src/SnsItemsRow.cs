@@ -84,7 +84,7 @@ namespace GoogleFu
 					returnStr = _stage.ToString();
 					break;
 				case 5:
-					returnStr = _animationframes.ToString();
+					returnStr = string.Join("|", _animationframes);
 					break;
 			}
 			return returnStr;
@@ -112,7 +112,7 @@ namespace GoogleFu
 					returnStr = _stage.ToString();
 					break;
 				case "animationframes":
-					returnStr = _animationframes.ToString();
+					returnStr = string.Join("|", _animationframes);
 					break;
 			}
 			return returnStr;
@@ -124,7 +124,7 @@ namespace GoogleFu
 			returnStr += "{snslocalizeid : " + _snslocalizeid.ToString() +"} ";
 			returnStr += "{clearloop : " + _clearloop.ToString() +"} ";
 			returnStr += "{stage : " + _stage.ToString() +"} ";
-			returnStr += "{animationframes : " + _animationframes.ToString() +"} ";
+			returnStr += "{animationframes : " + string.Join("|", _animationframes) +"} ";
 
 			return returnStr;
 		}

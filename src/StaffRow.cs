@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace GoogleFu
 {
@@ -30,11 +31,10 @@ namespace GoogleFu
 			}
 			float outFloat;
 			// ", " is a set of separator characters, not a literal string, so commas and spaces
-			// each split. "80,92,99.9" gives [80, 92, 99.9]. float.TryParse uses the current
-			// culture.
+			// each split. "80,92,99.9" gives [80, 92, 99.9] whatever the device's culture.
 			string[] _percentages_items = __percentages.Split(", ".ToCharArray(), System.StringSplitOptions.RemoveEmptyEntries);
 			for(int _i = 0; _i < _percentages_items.Length; _i += 1){
-				if(float.TryParse(_percentages_items[_i], out outFloat)){
+				if(float.TryParse(_percentages_items[_i], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out outFloat)){
 					_percentages.Add(outFloat);
 				}else{
 					// NaN keeps a failed entry in its slot, so later percentages keep their
@@ -99,7 +99,7 @@ namespace GoogleFu
 					returnStr = _price.ToString();
 					break;
 				case 3:
-					returnStr = _percentages.ToString();
+					returnStr = string.Join(",", _percentages.ConvertAll(p => p.ToString(CultureInfo.InvariantCulture)));
 					break;
 				case 4:
 					returnStr = _titlelocalizeid.ToString();
@@ -138,7 +138,7 @@ namespace GoogleFu
 					returnStr = _price.ToString();
 					break;
 				case "percentages":
-					returnStr = _percentages.ToString();
+					returnStr = string.Join(",", _percentages.ConvertAll(p => p.ToString(CultureInfo.InvariantCulture)));
 					break;
 				case "titlelocalizeid":
 					returnStr = _titlelocalizeid.ToString();
@@ -166,7 +166,7 @@ namespace GoogleFu
 			returnStr += "{salesamount : " + _salesamount.ToString() +"} ";
 			returnStr += "{experience : " + _experience.ToString() +"} ";
 			returnStr += "{price : " + _price.ToString() +"} ";
-			returnStr += "{percentages : " + _percentages.ToString() +"} ";
+			returnStr += "{percentages : " + string.Join(",", _percentages.ConvertAll(p => p.ToString(CultureInfo.InvariantCulture))) +"} ";
 			returnStr += "{titlelocalizeid : " + _titlelocalizeid.ToString() +"} ";
 			returnStr += "{failedlocalizeid : " + _failedlocalizeid.ToString() +"} ";
 			returnStr += "{descriptionlocalizeid : " + _descriptionlocalizeid.ToString() +"} ";

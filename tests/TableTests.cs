@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using GoogleFu;
@@ -25,6 +26,8 @@ public class TableTests
 		Assert.Equal(270, row._succeedsales);
 		Assert.Equal(50, row._succeedexperience);
 		Assert.Equal(new[] { 50f, 75f, 95f, 99f }, row._percentages);
+		Assert.Equal("50,75,95,99", row.GetStringData("percentages"));
+		Assert.Equal("50,75,95,99", row[3]);
 	}
 
 	[Fact]
@@ -48,6 +51,16 @@ public class TableTests
 		Assert.Equal(3000f, row._fiftyfevertime);
 		Assert.Equal(300, row._tutorialearnexperience);
 		Assert.Equal(1, row._tutorialearnsalesamount);
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+		try
+		{
+			Assert.Equal(1.5f, new ConstantsRow("1.5", "0", "0", "0", "0", "0", "0", "0")._stafffailenterpercentage);
+		}
+		finally
+		{
+			CultureInfo.CurrentCulture = culture;
+		}
 	}
 
 	[Fact]
@@ -66,6 +79,19 @@ public class TableTests
 		Assert.Equal(1200, row._price);
 		Assert.Equal(11, row._salesamount);
 		Assert.Equal(new[] { 80f, 92f, 99.9f }, row._percentages);
+		// A device whose culture writes decimals with a comma reads and gives the sheet's text alike.
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+		try
+		{
+			Assert.Equal(new[] { 80f, 92f, 99.9f }, new StaffRow("1", "0", "0", "80,92,99.9", "", "", "", "", "", "")._percentages);
+			Assert.Equal("80,92,99.9", row.GetStringData("Percentages"));
+			Assert.Equal("80,92,99.9", row[3]);
+		}
+		finally
+		{
+			CultureInfo.CurrentCulture = culture;
+		}
 	}
 
 	[Fact]
@@ -81,6 +107,8 @@ public class TableTests
 	{
 		SnsItemsRow row = SnsItems.Instance.GetRow("dvd");
 		Assert.Equal(new[] { "SNS_dvd_f1", "SNS_dvd_f2", "SNS_dvd_f3" }, row._animationframes);
+		Assert.Equal("SNS_dvd_f1|SNS_dvd_f2|SNS_dvd_f3", row.GetStringData("animationframes"));
+		Assert.Equal("SNS_dvd_f1|SNS_dvd_f2|SNS_dvd_f3", row[5]);
 		Assert.Equal("post1_sns", row._postimagename);
 	}
 
