@@ -9,6 +9,21 @@ using GoogleFuSample;
 // One test for each table the game's scripts read, through each table's Instance.
 public class TableTests
 {
+	// Runs the action on a device whose culture writes decimals with a comma.
+	static void InGerman(Action action)
+	{
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+		try
+		{
+			action();
+		}
+		finally
+		{
+			CultureInfo.CurrentCulture = culture;
+		}
+	}
+
 	[Fact]
 	public void StageGivesItsClearTargetAndBonuses()
 	{
@@ -51,16 +66,7 @@ public class TableTests
 		Assert.Equal(3000f, row._fiftyfevertime);
 		Assert.Equal(300, row._tutorialearnexperience);
 		Assert.Equal(1, row._tutorialearnsalesamount);
-		CultureInfo culture = CultureInfo.CurrentCulture;
-		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
-		try
-		{
-			Assert.Equal(1.5f, new ConstantsRow("1.5", "0", "0", "0", "0", "0", "0", "0")._stafffailenterpercentage);
-		}
-		finally
-		{
-			CultureInfo.CurrentCulture = culture;
-		}
+		InGerman(() => Assert.Equal(1.5f, new ConstantsRow("1.5", "0", "0", "0", "0", "0", "0", "0")._stafffailenterpercentage));
 	}
 
 	[Fact]
@@ -79,19 +85,13 @@ public class TableTests
 		Assert.Equal(1200, row._price);
 		Assert.Equal(11, row._salesamount);
 		Assert.Equal(new[] { 80f, 92f, 99.9f }, row._percentages);
-		// A device whose culture writes decimals with a comma reads and gives the sheet's text alike.
-		CultureInfo culture = CultureInfo.CurrentCulture;
-		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
-		try
+		// A comma-decimal device reads and gives the sheet's text alike.
+		InGerman(() =>
 		{
 			Assert.Equal(new[] { 80f, 92f, 99.9f }, new StaffRow("1", "0", "0", "80,92,99.9", "", "", "", "", "", "")._percentages);
 			Assert.Equal("80,92,99.9", row.GetStringData("Percentages"));
 			Assert.Equal("80,92,99.9", row[3]);
-		}
-		finally
-		{
-			CultureInfo.CurrentCulture = culture;
-		}
+		});
 	}
 
 	[Fact]
