@@ -85,7 +85,7 @@ namespace GoogleFu
                 // Enum.Parse is case-sensitive and also accepts numeric strings. A bad name, a
                 // null, or a number past the last row throws an ArgumentException subtype, which
                 // is logged and yields null.
-                theRow = Rows[(int)rowIds.Parse (typeof(rowIds), in_RowString)];
+                theRow = Rows[(int)System.Enum.Parse (typeof(rowIds), in_RowString)];
             }
             catch (System.ArgumentException)  {
                 Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
@@ -122,7 +122,7 @@ namespace GoogleFu
             ChallengeRow theRow = null;
             try {
                 // Same lookup as GetGenRow(string), typed as ChallengeRow.
-                theRow = Rows[(int)rowIds.Parse (typeof(rowIds), in_RowString)];
+                theRow = Rows[(int)System.Enum.Parse (typeof(rowIds), in_RowString)];
             }
             catch (System.ArgumentException)  {
                 Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
