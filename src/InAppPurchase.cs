@@ -54,7 +54,7 @@ namespace GoogleFu{
 	
 	        try
 	        {
-	            m_genRow = (IGoogleFuRow)Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
+	            m_genRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        }
 	        catch(System.ArgumentException)
 	        {
@@ -73,7 +73,7 @@ namespace GoogleFu{
 			
 			try
 			{
-				m_genRow = (IGoogleFuRow)Rows[(int)in_RowID];
+				m_genRow = Rows[(int)in_RowID];
 			}
 			catch ( KeyNotFoundException a_Err )
 			{

@@ -65,7 +65,7 @@ namespace GoogleFu
     public IGoogleFuRow GetGenRow(SnsItems.rowIds in_RowID) {
         IGoogleFuRow retObj = null;
         try {
-            retObj = Rows[(int)in_RowID] as IGoogleFuRow;
+            retObj = Rows[(int)in_RowID];
         } catch (KeyNotFoundException e) {
             UnityEngine.Debug.LogError(in_RowID + " not found: " + e.Message);
         }

@@ -130,7 +130,7 @@ namespace GoogleFu
     public IGoogleFuRow GetGenRow(StaffCount.rowIds in_RowID) {
         IGoogleFuRow retObj = null;
         try {
-            retObj = Rows[(int)in_RowID] as IGoogleFuRow;
+            retObj = Rows[(int)in_RowID];
         } catch (KeyNotFoundException e) {
             UnityEngine.Debug.LogError(in_RowID + " not found: " + e.Message);
         }

@@ -157,7 +157,7 @@ namespace GoogleFu
 					// Enum.Parse is case-sensitive here and also accepts numeric text, so "Line02"
 					// and "1" both give index 1. A name not in rowIds is logged and null is
 					// returned.
-					ret = (IGoogleFuRow)Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
+					ret = Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
 				}
 				catch( ArgumentException )
 				{
@@ -172,7 +172,7 @@ namespace GoogleFu
 				{
 					// The enum value is used directly as the list index, so rowIds values must
 					// stay 0..Rows.Count-1.
-					ret = (IGoogleFuRow)Rows[(int) in_RowID];
+					ret = Rows[(int) in_RowID];
 				}
 				catch(KeyNotFoundException ex)
 				{

@@ -152,7 +152,7 @@ namespace GoogleFu
 				{
 					// Parsing is case-sensitive and also accepts numeric text, so "1" maps to
 					// Line02. An unknown name is logged and null is returned.
-					ret = (IGoogleFuRow)Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
+					ret = Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
 				}
 				catch( ArgumentException )
 				{
@@ -167,7 +167,7 @@ namespace GoogleFu
 				{
 					// The enum value is the list index, so the rowIds values must line up with the
 					// Add order.
-					ret = (IGoogleFuRow)Rows[(int) in_RowID];
+					ret = Rows[(int) in_RowID];
 				}
 				catch(KeyNotFoundException ex)
 				{

@@ -156,7 +156,7 @@ namespace GoogleFu
 				{
 					// Enum.Parse is case-sensitive and accepts numbers, so "4" maps to Line05. A
 					// name not in rowIds is logged and null is returned.
-					ret = (IGoogleFuRow)Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
+					ret = Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
 				}
 				catch( ArgumentException )
 				{
@@ -170,7 +170,7 @@ namespace GoogleFu
 				try 
 				{
 					// The enum value is the list index, so rowIds must cover 0..4 in Add order.
-					ret = (IGoogleFuRow)Rows[(int) in_RowID];
+					ret = Rows[(int) in_RowID];
 				}
 				catch(KeyNotFoundException ex)
 				{

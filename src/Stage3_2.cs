@@ -152,7 +152,7 @@ namespace GoogleFu
 				{
 					// Parsing is case-sensitive and also takes numeric text such as "2" for
 					// Line03. Unknown names are logged and null is returned.
-					ret = (IGoogleFuRow)Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
+					ret = Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
 				}
 				catch( ArgumentException )
 				{
@@ -166,7 +166,7 @@ namespace GoogleFu
 				try 
 				{
 					// The enum value is used as the list index, so it must stay within 0..2.
-					ret = (IGoogleFuRow)Rows[(int) in_RowID];
+					ret = Rows[(int) in_RowID];
 				}
 				catch(KeyNotFoundException ex)
 				{

@@ -156,7 +156,7 @@ namespace GoogleFu
 				{
 					// Enum.Parse is case-sensitive and accepts numbers, so "3" maps to Line04. An
 					// unknown name is logged and null is returned.
-					ret = (IGoogleFuRow)Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
+					ret = Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
 				}
 				catch( ArgumentException )
 				{
@@ -171,7 +171,7 @@ namespace GoogleFu
 				{
 					// The enum value is the list index, so it must stay in 0..3 to match the Add
 					// order.
-					ret = (IGoogleFuRow)Rows[(int) in_RowID];
+					ret = Rows[(int) in_RowID];
 				}
 				catch(KeyNotFoundException ex)
 				{

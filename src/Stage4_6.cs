@@ -239,7 +239,7 @@ namespace GoogleFu
 	        	 // past the last row; the list index then throws ArgumentOutOfRangeException,
 	        	 // which this catch handles because it derives from ArgumentException. A null name
 	        	 // is caught the same way, and null is returned after logging.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
@@ -281,7 +281,7 @@ namespace GoogleFu
 	    	{
 	        	 // Same lookup and error handling as GetGenRow(string), but typed to the row
 	        	 // class.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");

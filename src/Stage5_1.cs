@@ -182,7 +182,7 @@ namespace GoogleFu
 	        	 // The parse is case-sensitive; numeric text such as "1" is also accepted. A name
 	        	 // or number with no row is caught here as an ArgumentException, logged, and gives
 	        	 // null.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
@@ -224,7 +224,7 @@ namespace GoogleFu
 	    	{
 	        	 // Typed counterpart of GetGenRow(string), with the same parsing rules and null
 	        	 // result on failure.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");

@@ -209,7 +209,7 @@ namespace GoogleFu
 	        	 // A case-sensitive name or numeric text is parsed. A value with no row, for
 	        	 // example "7", fails at the list index with an ArgumentException subtype and is
 	        	 // caught, so the method logs and returns null.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
@@ -250,7 +250,7 @@ namespace GoogleFu
 	    	try
 	    	{
 	        	 // Same lookup as GetGenRow(string), returning the concrete row type.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");

@@ -193,7 +193,7 @@ namespace GoogleFu
 	        	 // Parsing is case-sensitive and accepts numbers. An unknown name, or a number
 	        	 // beyond 4, ends in an ArgumentException subtype that is caught here, and null is
 	        	 // returned after logging.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
@@ -234,7 +234,7 @@ namespace GoogleFu
 	    	try
 	    	{
 	        	 // Typed variant of GetGenRow(string), with the same failure behavior.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");

@@ -199,7 +199,7 @@ namespace GoogleFu
 	        	 // The parse is case-sensitive and accepts numeric text. Inputs that are not a
 	        	 // valid row end in a caught ArgumentException, so the caller receives null and an
 	        	 // error is logged.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
@@ -241,7 +241,7 @@ namespace GoogleFu
 	    	{
 	        	 // Concrete-typed version of GetGenRow(string), with identical parsing and error
 	        	 // handling.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");

@@ -224,7 +224,7 @@ namespace GoogleFu
 	        	 // Parsing is case-sensitive and also accepts numbers. Values with no row, such as
 	        	 // "9", raise an ArgumentException subtype that is caught, and null is returned
 	        	 // after logging.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
@@ -266,7 +266,7 @@ namespace GoogleFu
 	    	{
 	        	 // Same parsing and null-on-failure behavior as GetGenRow(string), typed to the
 	        	 // row class.
-	        	 retRow = Rows[(int)(rowIds)Enum.Parse(typeof(rowIds), in_RowString)];
+	        	 retRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 	        } catch (ArgumentException)
 	        {
 	        	UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
