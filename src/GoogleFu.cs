@@ -160,11 +160,10 @@ namespace GoogleFu{
 		        // Parsing is case-sensitive: "line01" throws ArgumentException, is logged, and
 		        // null is returned. A null argument throws ArgumentNullException, which also
 		        // derives from ArgumentException and ends the same way.
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
 		        // Enum.Parse also accepts numeric strings, so "9" parses to an undefined rowIds
 		        // value and the index then throws ArgumentOutOfRangeException, which this catch
-		        // does not handle.
-		        resultRow = Rows[(int) rowId];
+		        // also handles.
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
@@ -186,8 +185,7 @@ namespace GoogleFu{
 		public IGoogleFuRow GetGenRow(string in_RowString) {
 		    IGoogleFuRow resultRow = null;
 		    try {
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
-		        resultRow = Rows[(int) rowId];
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
@@ -350,8 +348,7 @@ namespace GoogleFu{
 		public Stage5_7Row GetRow(string in_RowString) {
 		    Stage5_7Row resultRow = null;
 		    try {
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
-		        resultRow = Rows[(int) rowId];
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
@@ -373,8 +370,7 @@ namespace GoogleFu{
 		public IGoogleFuRow GetGenRow(string in_RowString) {
 		    IGoogleFuRow resultRow = null;
 		    try {
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
-		        resultRow = Rows[(int) rowId];
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
@@ -523,8 +519,7 @@ namespace GoogleFu{
 		public Stage6_1Row GetRow(string in_RowString) {
 		    Stage6_1Row resultRow = null;
 		    try {
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
-		        resultRow = Rows[(int) rowId];
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
@@ -546,8 +541,7 @@ namespace GoogleFu{
 		public IGoogleFuRow GetGenRow(string in_RowString) {
 		    IGoogleFuRow resultRow = null;
 		    try {
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
-		        resultRow = Rows[(int) rowId];
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
@@ -696,8 +690,7 @@ namespace GoogleFu{
 		public Stage6_2Row GetRow(string in_RowString) {
 		    Stage6_2Row resultRow = null;
 		    try {
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
-		        resultRow = Rows[(int) rowId];
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
@@ -719,8 +712,7 @@ namespace GoogleFu{
 		public IGoogleFuRow GetGenRow(string in_RowString) {
 		    IGoogleFuRow resultRow = null;
 		    try {
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
-		        resultRow = Rows[(int) rowId];
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
@@ -865,8 +857,7 @@ namespace GoogleFu{
 		public Stage6_3Row GetRow(string in_RowString) {
 		    Stage6_3Row resultRow = null;
 		    try {
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
-		        resultRow = Rows[(int) rowId];
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
@@ -888,8 +879,7 @@ namespace GoogleFu{
 		public IGoogleFuRow GetGenRow(string in_RowString) {
 		    IGoogleFuRow resultRow = null;
 		    try {
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
-		        resultRow = Rows[(int) rowId];
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
@@ -1033,8 +1023,7 @@ namespace GoogleFu{
 		public Stage6_4Row GetRow(string in_RowString) {
 		    Stage6_4Row resultRow = null;
 		    try {
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
-		        resultRow = Rows[(int) rowId];
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
@@ -1056,8 +1045,7 @@ namespace GoogleFu{
 		public IGoogleFuRow GetGenRow(string in_RowString) {
 		    IGoogleFuRow resultRow = null;
 		    try {
-		        rowIds rowId = (rowIds) System.Enum.Parse(typeof(rowIds), in_RowString);
-		        resultRow = Rows[(int) rowId];
+		        resultRow = Rows[(int) System.Enum.Parse(typeof(rowIds), in_RowString)];
 		    } catch (System.ArgumentException) {
 		        Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 		    }
