@@ -75,19 +75,19 @@ namespace GoogleFu
             else {
                 Debug.LogError("Failed To Convert succeedexperience string: " + __succeedexperience + " to int");
             }
-            float convertedCell3;
+            float convertedPercentage;
             // Splits on both comma and space and drops empty pieces, so "50,75,95,99" and "50, 75,
             // 95, 99" both give four values. An empty cell gives an empty list.
-            string[] strSplit3 = __percentages.Split(", ".ToCharArray(), System.StringSplitOptions.RemoveEmptyEntries);
-            for (int i = 0; i < strSplit3.Length; i++) {
-                if (float.TryParse (strSplit3[i], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out convertedCell3)) {
-                    _percentages.Add (convertedCell3);
+            string[] strSplitPercentages = __percentages.Split(", ".ToCharArray(), System.StringSplitOptions.RemoveEmptyEntries);
+            for (int i = 0; i < strSplitPercentages.Length; i++) {
+                if (float.TryParse (strSplitPercentages[i], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out convertedPercentage)) {
+                    _percentages.Add (convertedPercentage);
                 }
                 else {
                     // NaN fills the failed entry's slot so the later tiers keep their positions in
                     // the list.
                     _percentages.Add (float.NaN);
-                    Debug.LogError ("Failed To Convert percentages string: " + strSplit3[i] + " to float");
+                    Debug.LogError ("Failed To Convert percentages string: " + strSplitPercentages[i] + " to float");
                 }
             }
             _titlelocalizeid = __titlelocalizeid;
